@@ -30,8 +30,6 @@ public class ButtonXXX : MonoBehaviour
 		else
 		{
 			btn_name = name;
-			// A button named "Play" calls Action_Play.
-			Button_Reference.SendMessage("Action_"+btn_name.ToString());
 		}
 	}
 	
@@ -51,6 +49,7 @@ public class ButtonXXX : MonoBehaviour
 		else
 		{
 			btn_name = name;
+			// A button named "Play" calls Action_Play.
 			Button_Reference.SendMessage("Action_"+btn_name.ToString());
 			_transform.localScale = Button_Default_scale;
 		}

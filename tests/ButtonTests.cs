@@ -16,7 +16,7 @@ public class ButtonTests
 	[Fact]
 	public void PressAndReleaseSendActionAndRestoreScale()
 	{
-		Assert.Equal("Play\n(1.2, 1.2, 3)\nPlay\n(2, 2, 3)\n", Log(new Menu()));
+		Assert.Equal("(1.2, 1.2, 3)\nPlay\n(2, 2, 3)\n", Log(new Menu()));
 	}
 	[Fact]
 	public void NoReferenceLogsError()
