@@ -50,7 +50,7 @@ public class ButtonXXX : MonoBehaviour
 		{
 			btn_name = name;
 			// A button named "Play" calls Action_Play.
-			Button_Reference.SendMessage("Action_"+btn_name.ToString());
+			Button_Reference.SendMessage("Action_"+btn_name);
 			_transform.localScale = Button_Default_scale;
 		}
 	}
